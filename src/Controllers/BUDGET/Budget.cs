@@ -1,0 +1,173 @@
+using Microsoft.AspNetCore.Mvc;
+using braberio.Models;
+using braberio.Models.Personnel;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using Swashbuckle.AspNetCore.Annotations;
+
+namespace braberio.Controllers
+{
+    [SwaggerTag("สำหรับรายงาน_budget")]
+    public class Budget : Controller
+    {
+
+        [SwaggerOperation(Summary = "รายงานงบประมาณแยกตามพื้นที่")]
+        [HttpPost("reports/budget_report/{type}")]
+        [ApiExplorerSettings(GroupName = "reports")]
+        public IActionResult GetSum1Report([FromRoute] string type, [FromBody] List<budget_report> budget_reports)
+        {
+            return null;
+        }
+
+        [SwaggerOperation(Summary = "รายงานสรุปงบประมาณรายจ่าย")]
+        [HttpPost("reports/budget_summary_report/{type}")]
+        [ApiExplorerSettings(GroupName = "reports")]
+        public IActionResult GetSumReport([FromRoute] string type, [FromBody] budget_summary_report budget_summary_reports)
+        {
+            return null;
+        }
+
+        [SwaggerOperation(Summary = "สรุปรายการสิ่งก่อสร้างที่เสนอขอ")]
+        [HttpPost("reports/summary_building_table/{type}")]
+        [ApiExplorerSettings(GroupName = "reports")]
+        public IActionResult GetSumbuildingReport([FromRoute] string type, [FromBody] budget_summary_report budget_summary_reports)
+        {
+            return null;
+        }
+        [SwaggerOperation(Summary = "สรุปรายการครุภัณฑ์ที่เสนอขอ")]
+        [HttpPost("reports/summary_durable_articles_table/{type}")]
+        [ApiExplorerSettings(GroupName = "reports")]
+        public IActionResult GetSumDurableArticlesReport([FromRoute] string type, [FromBody] budget_summary_report budget_summary_reports)
+        {
+            return null;
+        }
+        [SwaggerOperation(Summary = "ตารางและรายงานสรุปคำขอในส่วนของโครงการทั้งหมด")]
+        [HttpPost("reports/summary_all_project_table/{type}")]
+        [ApiExplorerSettings(GroupName = "reports")]
+        public IActionResult GetSumAllProjectReport([FromRoute] string type, [FromBody] budget_summary_report budget_summary_reports)
+        {
+            return null;
+        }
+        [SwaggerOperation(Summary = "สรุปการเสนอของบประมาณโครงการประจำปีงบประมาณ")]
+        [HttpPost("reports/summary_project_budget_proposals/{type}")]
+        [ApiExplorerSettings(GroupName = "reports")]
+        public IActionResult GetSumPReport([FromRoute] string type, [FromBody] summary_project_budget_proposals eleven)
+        {
+            return null;
+        }
+        [SwaggerOperation(Summary = "งบประมาณแผ่นดิน พื้นฐาน")]
+        [HttpPost("reports/basic_plan/{type}")]
+        [ApiExplorerSettings(GroupName = "reports")]
+        public IActionResult GetBasicPlanReport([FromRoute] string type, [FromBody] national_budget personnel)
+        {
+            return null;
+        }
+        [SwaggerOperation(Summary = "งบประมาณแผ่นดิน แผนบูรณาการ+แผนยุทธศาสตร์")]
+        [HttpPost("reports/integration_strategic_plan/{type}")]
+        [ApiExplorerSettings(GroupName = "reports")]
+        public IActionResult GetInStrPlanReport([FromRoute] string type, [FromBody] integration_strategic_plan personnel)
+        {
+            return null;
+        }
+        [SwaggerOperation(Summary = "งบประมาณแผ่นดิน รวมทุกแผน")]
+        [HttpPost("reports/basic_plan_all/{type}")]
+        [ApiExplorerSettings(GroupName = "reports")]
+        public IActionResult GetBasicPlanAllReport([FromRoute] string type, [FromBody] integration_strategic_plan personnel)
+        {
+            return null;
+        }
+        [SwaggerOperation(Summary = "ตารางสรุปประเด็นยุทธศาสตร์ เป้าหมายหลัก  ตัวชี้วัดและกลยุทธ์")]
+        [HttpPost("reports/summary_strategic/{type}")]
+        [ApiExplorerSettings(GroupName = "reports")]
+        public IActionResult GetSumStrategicReport([FromRoute] string type, [FromBody] summary_strategic summary_strategics)
+        {
+            return null;
+        }
+        [SwaggerOperation(Summary = "ร.15 ประมาณการรายรับจากการจัดการศึกษา")]
+        [HttpPost("reports/budget_expenditure_from_revenue/{type}")]
+        [ApiExplorerSettings(GroupName = "reports")]
+        public IActionResult GetBudgetReport([FromRoute] string type, [FromBody] budget_expenditure_from_revenue budget_expenditure_from_revenues)
+        {
+            return null;
+        }
+        [SwaggerOperation(Summary = "สรุปรายรับและจัดสรรตามเกณฑ์")]
+        [HttpPost("reports/revenue_estimates/{type}")]
+        [ApiExplorerSettings(GroupName = "reports")]
+        public IActionResult GetRevenueEstimatesReport([FromRoute] string type, [FromBody] revenue_estimates revenue_estimate)
+        {
+            return null;
+        }
+
+        [SwaggerOperation(Summary = "ตารางสรุปงบประมาณประจำปี แยกตามผลผลิตของมหาวิทยาลัย")]
+        [HttpPost("reports/summary_budget_university/{type}")]
+        [ApiExplorerSettings(GroupName = "reports")]
+        public IActionResult GetSumBudgetUniReport([FromRoute] string type, [FromBody] summary_budget_university summary)
+        {
+            return null;
+        }
+        [SwaggerOperation(Summary = "แบบฟอร์มสรุปรายจ่าย v1")]
+        [HttpPost("reports/budget_expenditure_report_from_revenue/{type}")]
+        [ApiExplorerSettings(GroupName = "reports")]
+        public IActionResult GetBudgetExpenditureRevenueReport([FromRoute] string type, [FromBody] budget_expenditure_report_from_revenue budget)
+        {
+            return null;
+        }
+        [SwaggerOperation(Summary = "แบบฟอร์มสรุปรายจ่าย v2")]
+        [HttpPost("reports/budget_expenditure_report_from_revenue_v2/{type}")]
+        [ApiExplorerSettings(GroupName = "reports")]
+        public IActionResult GetBudgetExpenditureRevenueReport([FromRoute] string type, [FromBody] budget_expenditure_report_from_revenue_v2 budget)
+        {
+            return null;
+        }
+        [SwaggerOperation(Summary = "สรุปงบประมาณแผนปฏิบัติราชการประจำปี")]
+        [HttpPost("reports/summary_government_budget_plan/{type}")]
+        [ApiExplorerSettings(GroupName = "reports")]
+        public IActionResult GetSumGovernmentPlanReport([FromRoute] string type, [FromBody] summary_government_budget_plan government_budget)
+        {
+            return null;
+        }
+        [SwaggerOperation(Summary = "แผนงาน/ผลผลิตของมหาวิทยาลัยฯ")]
+        [HttpPost("reports/budget_projects/{type}")]
+        [ApiExplorerSettings(GroupName = "reports")]
+        public IActionResult GetBudgetProjectsReport([FromRoute] string type, [FromBody] budget_projects budget)
+        {
+            return null;
+        }
+        [SwaggerOperation(Summary = "ข้อมูลงบประมาณเงินแผ่นดิน งบประมาณเงินรายได้")]
+        [HttpPost("reports/total_budget/{type}")]
+        [ApiExplorerSettings(GroupName = "reports")]
+        public IActionResult GetBudgetTotalReport([FromRoute] string type, [FromBody] total_budget budget)
+        {
+            return null;
+        }
+
+        [SwaggerOperation(Summary = "ร.6 สรุปโครงการงบดำเนินงาน")]
+        [HttpPost("reports/summary_subsidy_projects/{type}")]
+        [ApiExplorerSettings(GroupName = "reports")]
+        public IActionResult GetBudgetSubsidySummaryReport([FromRoute] string type, [FromBody] summary_subsidy_projects budget)
+        {
+            return null;
+        }
+        [SwaggerOperation(Summary = "ตารางเป้าหมายผลผลิต")]
+        [HttpPost("reports/target_budget_project/{type}")]
+        [ApiExplorerSettings(GroupName = "reports")]
+        public IActionResult GetTargetBudgetReport([FromRoute] string type, [FromBody] List<target_budget_project> targetBudgetProjectsbudget)
+        {
+            return null;
+        }
+        [SwaggerOperation(Summary = "แผนการรับนักศึกษา")]
+        [HttpPost("reports/student_admission_plan/{type}")]
+        [ApiExplorerSettings(GroupName = "reports")]
+        public IActionResult GetStdAdmissionReport([FromRoute] string type, [FromBody] student_admission_plan studentAdmission)
+        {
+            return null;
+        }
+        [SwaggerOperation(Summary = "รายงานภาพรวมนักศึกษา")]
+        [HttpPost("reports/student_overview/{type}")]
+        [ApiExplorerSettings(GroupName = "reports")]
+        public IActionResult GetStdoverviewReport([FromRoute] string type, [FromBody] student_overview studentOverview)
+        {
+            return null;
+        }
+    }
+}

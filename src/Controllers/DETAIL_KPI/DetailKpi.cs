@@ -1,0 +1,18 @@
+using System.ComponentModel.DataAnnotations;
+using Microsoft.AspNetCore.Mvc;
+using braberio.Models;
+using Swashbuckle.AspNetCore.Annotations;
+
+namespace braberio.Controllers
+{
+    [SwaggerTag("สำหรับรายงานรายละเอียดตัวชี้วัดแผนกลยุทธ์")]
+    public class Detail_Kpi : Controller
+    {
+        [HttpPost("reports/detail_kpi/{type}")]
+        [ApiExplorerSettings(GroupName = "reports")]
+        public IActionResult GetDetailsKpiReport([FromRoute] string type, [FromBody] detail_kpi _kpi)
+        {
+            return null;
+        }
+    }
+}

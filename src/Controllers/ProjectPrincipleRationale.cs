@@ -1,0 +1,37 @@
+using Microsoft.AspNetCore.Mvc;
+using NPOI.HSSF.Util;
+using NPOI.SS.UserModel;
+using NPOI.SS.Util;
+using NPOI.XSSF.UserModel;
+using braberio.Models;
+
+namespace braberio.Controllers
+{
+    [Swashbuckle.AspNetCore.Annotations.SwaggerTag("สำหรับรายงาน ง.5")]
+    public class ProjectPrincipleRationale : Controller
+    {
+        [HttpPost, Route("reports/project_principle_rationale/{type}"), ApiExplorerSettings(GroupName = "reports")]
+        public IActionResult GetProjectReport([FromRoute] string type, [FromBody] project_principle_rationale project)
+        {
+            int startRow = 12;
+            int starColumn = 3;
+            int endRow = 28;
+
+            string templatePath = @"Template/project_principle_rationale1/project_principle_patern_1.xlsx";
+
+            return ProjectPaternOne.ProjectOne.AddText(project, type, templatePath, startRow, starColumn, endRow);
+        }
+
+        [HttpPost, Route("reports/project_principle_rationale_no_activity/{type}"), ApiExplorerSettings(GroupName = "reports")]
+        public IActionResult GetProject2Report([FromRoute] string type, [FromBody] project_principle_rationale project)
+        {
+            int startRow = 12;
+            int starColumn = 3;
+            int endRow = 28;
+
+            string templatePath = @"Template/project_principle_rationale1/project_principle_patern_2.xlsx";
+
+            return ProjectPaternOne.ProjectOne.AddText(project, type, templatePath, startRow, starColumn, endRow);
+        }
+    }
+}

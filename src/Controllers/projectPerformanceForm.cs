@@ -1,0 +1,26 @@
+using Microsoft.AspNetCore.Mvc;
+using NPOI.HSSF.Util;
+using NPOI.SS.UserModel;
+using NPOI.SS.Util;
+using NPOI.XSSF.UserModel;
+using braberio.Models;
+using braberio.Models.project_performance_report_form_Module;
+
+namespace braberio.Controllers
+{
+    [Swashbuckle.AspNetCore.Annotations.SwaggerTag("แบบรายงานผลการดำเนินงานโครงการ")]
+    public class projectPerformanceForm : Controller
+    {
+        [HttpPost, Route("reports/project_performance_report_form/{type}"), ApiExplorerSettings(GroupName = "reports")]
+        public IActionResult GetProjectPerformanceReport([FromRoute] string type, [FromBody] project_performance_report_form reportForm)
+        {
+            int startRow = 24;
+            int starColumn = 2;
+            int endRow = 40;
+
+            string templatePath = @"Template/project_performance_report_form/project_performance_report_form.xlsx";
+            string[] filename = { reportForm.name_project };
+            return ProjectForm.ProjectStatus.AddText(reportForm, type, templatePath, startRow, starColumn, endRow, "", filename);
+        }
+    }
+}

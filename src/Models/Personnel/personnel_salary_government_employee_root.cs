@@ -1,0 +1,29 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+
+namespace braberio.Models.Personnel
+{
+    public class personnel_salary_government_employee_root
+    {
+        [Key]
+        public Guid? personnel_salary_government_employee_root_uid { get; set; }
+        public Guid? log_report_uid { get; set; }
+        public string year { get; set; }
+        public double? total_salary { get; set; }
+        public double? total_estimate_salary { get; set; }
+        public double? total_promote { get; set; }
+        public double? total { get; set; }
+        public double? total_salary_12 { get; set; }
+        public double? total_social_security { get; set; }
+        public double? total_social_security_12 { get; set; }
+        public double? total_social_compensation { get; set; }
+        public double? total_social_compensation_12 { get; set; }
+        public double? total_another2 { get; set; }
+        public double? total_quantity_money { get; set; }
+        public double? total2 { get; set; }
+        public double? including_salary_and_fittings { get; set; }
+        public double? including_salary_and_fittings_12 { get; set; }
+        public List<t_personnel_salary_government_employee> personnel_salary_government_employee { get; set; }
+    }
+}

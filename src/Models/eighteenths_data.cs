@@ -1,0 +1,43 @@
+namespace braberio.Models
+{
+    public class eighteenths_data
+    {
+        public string text1 { get; set; } 
+        public string text2 { get; set; } 
+        public string text3 { get; set; } 
+        public string text4 { get; set; } 
+        public string text5 { get; set; } 
+        public string text6 { get; set; } 
+        public string text7 { get; set; } 
+        public string text8 { get; set; } 
+        public string bath { get; set; } 
+        public string nuai_nap { get; set; } 
+        public string khrang1 { get; set; } 
+        public string khrang2 { get; set; } 
+        public string khrang3 { get; set; } 
+        public string rueang { get; set; } 
+        public string activity { get; set; } 
+        public string clause1 { get; set; } 
+        public string count_quantitative { get; set; } 
+        public string count_unit { get; set; } 
+        public string count_project { get; set; } 
+        public string count_training { get; set; } 
+        public string count_knowledge { get; set; } 
+        public string clause2 { get; set; } 
+        public string project_start_date { get; set; } 
+        public string project_end_date { get; set; } 
+        public string percentage_finish { get; set; } 
+        public string clause3 { get; set; } 
+        public string percentage1 { get; set; } 
+        public string percentage2 { get; set; } 
+        public string target1 { get; set; } 
+        public string target2 { get; set; } 
+        public string target3 { get; set; } 
+        public string results1 { get; set; } 
+        public string results2 { get; set; } 
+        public string results3 { get; set; } 
+        public string clause4 { get; set; } 
+        public decimal? expenses { get; set; } 
+
+    }
+}

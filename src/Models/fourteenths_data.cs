@@ -1,0 +1,8 @@
+namespace braberio.Models
+{
+    public class fourteenths_data
+    {
+        public string side { get; set; } 
+
+    }
+}

@@ -1,0 +1,8 @@
+//بسم الله الرحمن الرحيم
+namespace braberio.Models
+{
+    public class activitys_data
+    {
+        public string activity { get; set; }
+    }
+}

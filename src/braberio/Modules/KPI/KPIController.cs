@@ -1,0 +1,28 @@
+using Microsoft.AspNetCore.Http;
+using Microsoft.AspNetCore.Mvc;
+using Swashbuckle.AspNetCore.Annotations;
+using Microsoft.AspNetCore.Hosting;
+using braberio.Models;
+
+namespace braberio.Controllers
+{
+    [SwaggerTag("สำหรับรายงานตัวชี้วัดและเป้าหมาย")]
+    public class KPI : Controller
+    {
+        [HttpPost]
+        [Route("reports/kpi/{type}")]
+        [ApiExplorerSettings(GroupName = "reports")]
+        public IActionResult GetKpiReport([FromRoute] string type, [FromBody] kpi _kpi)
+        {
+            return null;
+        }
+        
+        [HttpPost]
+        [Route("reports/kpi_performance_expenditure_budget/{type}")]
+        [ApiExplorerSettings(GroupName = "reports")]
+        public IActionResult GetKpiBudgetReport([FromRoute] string type, [FromBody] kpi_performance_expenditure_budget kpiPerformance)
+        {
+            return null;
+        }
+    }
+}

@@ -1,0 +1,7 @@
+namespace braberio.Models
+{
+    public class Setting
+    {
+        public string report_path { get; set; }
+    }
+}
