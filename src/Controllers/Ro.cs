@@ -61,7 +61,7 @@ namespace braberio.Controllers
 
             string templatePath = @"Template/ro_nine_ten/ro_nine_ten.xlsx";
 
-            return ro_ten.ResearchExternal.AddText(ten, type, templatePath, startRow, starColumn, endRow);
+            return ro_nine_.ResearchExternal.AddText(ten, type, templatePath, startRow, starColumn, endRow);
 
         }
 

@@ -4,7 +4,6 @@ using NPOI.SS.UserModel;
 using NPOI.SS.Util;
 using NPOI.XSSF.UserModel;
 using braberio.Models;
-using braberio.Models.project_performance_report_form_Module;
 
 namespace braberio.Controllers
 {
@@ -19,7 +18,7 @@ namespace braberio.Controllers
             int endRow = 40;
 
             string templatePath = @"Template/project_performance_report_form/project_performance_report_form.xlsx";
-            string[] filename = { reportForm.name_project };
+            string[] filename = { reportForm.project_name };
             return ProjectForm.ProjectStatus.AddText(reportForm, type, templatePath, startRow, starColumn, endRow, "", filename);
         }
     }

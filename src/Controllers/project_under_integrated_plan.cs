@@ -4,7 +4,6 @@ using NPOI.SS.UserModel;
 using NPOI.SS.Util;
 using NPOI.XSSF.UserModel;
 using braberio.Models;
-using braberio.Models.project_under_integrated_Module;
 
 namespace braberio.Controllers
 {

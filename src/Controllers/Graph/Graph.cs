@@ -3,7 +3,6 @@ using Microsoft.AspNetCore.Mvc;
 using braberio.Models;
 using braberio.Models.Graph;
 using System.Collections.Generic;
-using SelectPdf;
 using Swashbuckle.AspNetCore.Annotations;
 
 namespace braberio.Controllers
@@ -23,7 +22,7 @@ namespace braberio.Controllers
      */
     /* ============================================================================================== */
     [SwaggerTag("สำหรับรายงานแบบกราฟ งานพัฒนา")]
-    public partial class Graph : Controller
+    public partial class Graph : ViewReport
     {
 
         [HttpPost]

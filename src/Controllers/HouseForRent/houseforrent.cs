@@ -1,7 +1,6 @@
 using Microsoft.AspNetCore.Hosting;
 using Microsoft.AspNetCore.Mvc;
 using braberio.Models;
-using SelectPdf;
 using Swashbuckle.AspNetCore.Annotations;
 
 namespace braberio.Controllers
@@ -10,7 +9,7 @@ namespace braberio.Controllers
     /* รายงาน ง.1
     /* ============================================================================================== */
     [SwaggerTag("สำหรับรายงานง.1")]
-    public partial class houseforrent : Controller
+    public partial class houseforrent : ViewReport
     {
         [HttpPost]
         [Route("reports/house_for_rent/{type}")]

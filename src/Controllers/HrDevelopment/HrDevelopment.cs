@@ -3,7 +3,6 @@ using Microsoft.AspNetCore.Mvc;
 using braberio.Models;
 using braberio.Models.HrDevelopment;
 using System.Collections.Generic;
-using SelectPdf;
 using braberio.Models.Hrrecruit;
 using Swashbuckle.AspNetCore.Annotations;
 
@@ -26,7 +25,7 @@ namespace braberio.Controllers
     */
     /* ============================================================================================== */
     [SwaggerTag("สำหรับรายงาน งานพัฒนา")]
-    public partial class HrDevelopment : Controller
+    public partial class HrDevelopment : ViewReport
     {
 
         [HttpPost]

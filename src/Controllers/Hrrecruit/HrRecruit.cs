@@ -3,7 +3,6 @@ using Microsoft.AspNetCore.Mvc;
 using braberio.Models;
 using braberio.Models.Hrrecruit;
 using System.Collections.Generic;
-using SelectPdf;
 using Swashbuckle.AspNetCore.Annotations;
 
 namespace braberio.Controllers
@@ -31,7 +30,7 @@ namespace braberio.Controllers
      */
     /* ============================================================================================== */
     [SwaggerTag("สำหรับรายงาน งานสรรหา")]
-    public partial class HrRecruit : Controller
+    public partial class HrRecruit : ViewReport
     {
 
         [HttpPost]

@@ -28,11 +28,14 @@ namespace braberio
 
             services.AddSwaggerGen(c =>
             {
-                c.SwaggerDoc("v1", new OpenApiInfo { Title = "braberio", Version = "v1" });
+                c.SwaggerDoc("reports", new OpenApiInfo { Title = "braberio reports", Version = "v1" });
+                c.SwaggerDoc("graph", new OpenApiInfo { Title = "braberio graph", Version = "v1" });
+                c.EnableAnnotations();
             });
 
             var connectionString = Configuration.GetConnectionString("DefaultConnection");
             services.AddSingleton(connectionString);
+            braberio.Services.Http.HttpClient.Instance.BaseAddress = Configuration["ReportServer"];
         }
 
         // This method gets called by the runtime. Use this method to configure the HTTP request pipeline.
@@ -42,7 +45,11 @@ namespace braberio
             {
                 app.UseDeveloperExceptionPage();
                 app.UseSwagger();
-                app.UseSwaggerUI(c => c.SwaggerEndpoint("/swagger/v1/swagger.json", "braberio v1"));
+                app.UseSwaggerUI(c =>
+                {
+                    c.SwaggerEndpoint("/swagger/reports/swagger.json", "braberio reports");
+                    c.SwaggerEndpoint("/swagger/graph/swagger.json", "braberio graph");
+                });
             }
 
             app.UseRouting();

@@ -9,6 +9,8 @@ namespace braberio.Models
         public string product { get; set; }
         public string agency { get; set; }
         public string area { get; set; }
+        public string num_unit { get; set; }
+        public string name_place { get; set; }
         public List<repair_cost_detail> data { get; set; }
 
     }

@@ -10,7 +10,7 @@ using braberio.Models.Hrregister;
 namespace braberio.Controllers
 {
     [SwaggerTag("สำหรับรายงาน งานทะเบียนประวัติและค่าตอบแทน")]
-    public class HRRegis : Controller
+    public class HRRegis : ViewReport
     {
         // รายงาน HR 1 แสดงรายชื่อบุคลากรที่ดำรงตำแหน่งผู้บริหาร
         [HttpPost]
@@ -18,7 +18,7 @@ namespace braberio.Controllers
         [ApiExplorerSettings(GroupName = "reports")]
         public IActionResult GetHr1Report([FromRoute] string type, [FromBody] hr_position_manage _hr)
         {
-            return null;
+            return View(ReadView("braberio.wwwroot.report.hr_position_manage.cshtml", _hr, type));
         }
         
         // รายงาน HR 2 แสดงรายชื่อบุคลากรที่ดำรงตำแหน่งทางวิชาการ
@@ -27,7 +27,7 @@ namespace braberio.Controllers
         [ApiExplorerSettings(GroupName = "reports")]
         public IActionResult GetHr2Report([FromRoute] string type, [FromBody] hr_position_manage _hr)
         {
-            return null;
+            return View(ReadView("braberio.wwwroot.report.hr_position_academic.cshtml", _hr, type));
         }
 
         // รายงาน HR 3 แสดงรายชื่อบุคลากรที่ดำรงตำแหน่งวิชาชีพเฉพาะ
@@ -36,7 +36,7 @@ namespace braberio.Controllers
         [ApiExplorerSettings(GroupName = "reports")]
         public IActionResult GetHr3Report([FromRoute] string type, [FromBody] hr_position_manage _hr)
         {
-            return null;
+            return View(ReadView("braberio.wwwroot.report.hr_position_profession.cshtml", _hr, type));
         }
 
         // รายงาน HR 4 แสดงข้อมูลการลงโทษทางวินัย
@@ -45,7 +45,7 @@ namespace braberio.Controllers
         [ApiExplorerSettings(GroupName = "reports")]
         public IActionResult GetHr4Report([FromRoute] string type, [FromBody] hr_discipline _hr)
         {
-            return null;
+            return View(ReadView("braberio.wwwroot.report.hr_discipline.cshtml", _hr, type));
         }
 
         // รายงาน HR 5 แสดงข้อมูลข้าราชการ ที่ลาออก
@@ -54,7 +54,7 @@ namespace braberio.Controllers
         [ApiExplorerSettings(GroupName = "reports")]
         public IActionResult GetHr5Report([FromRoute] string type, [FromBody] hr_attend _hr)
         {
-            return null;
+            return View(ReadView("braberio.wwwroot.report.hr_attend.cshtml", _hr, type));
         }
 
         // รายงาน HR 6 แสดงข้อมูลข้าราชการ ที่เกษียณอายุ
@@ -63,7 +63,7 @@ namespace braberio.Controllers
         [ApiExplorerSettings(GroupName = "reports")]
         public IActionResult GetHr6Report([FromRoute] string type, [FromBody] hr_attend _hr)
         {
-            return null;
+            return View(ReadView("braberio.wwwroot.report.hr_retire.cshtml", _hr, type));
         }
 
         // รายงาน HR 7 แสดงข้อมูลบุคลากร การจ้างงาน
@@ -72,7 +72,7 @@ namespace braberio.Controllers
         [ApiExplorerSettings(GroupName = "reports")]
         public IActionResult GetHr7Report([FromRoute] string type, [FromBody] List<hr_contract_history> _hr)
         {
-            return null;
+            return View(ReadView("braberio.wwwroot.report.hr_contract_history.cshtml", _hr, type));
         }
 
         // รายงาน HR 8 แสดงข้อมูลการเสนอขอพระราชทานเครื่องราชอิสริยาภรณ์  พระราชทานขึ้นชั้นเครื่องราชฯ
@@ -81,7 +81,7 @@ namespace braberio.Controllers
         [ApiExplorerSettings(GroupName = "reports")]
         public IActionResult GetHr8Report([FromRoute] string type, [FromBody] List<hr_insignia> _hr)
         {
-            return null;
+            return View(ReadView("braberio.wwwroot.report.hr_insignia.cshtml", _hr, type));
         }
 
         // รายงาน HR 9 แสดงรายชื่อบุคลากร ที่ส่งเรื่องขอพระราชทานเครื่องราชอิสริยาภรณ์
@@ -90,7 +90,7 @@ namespace braberio.Controllers
         [ApiExplorerSettings(GroupName = "reports")]
         public IActionResult GetHr9Report([FromRoute] string type, [FromBody] hr_askfor_insignia _hr)
         {
-            return null;
+            return View(ReadView("braberio.wwwroot.report.hr_askfor_insignia.cshtml", _hr, type));
         }
 
         // รายงาน HR 10 แสดงการใช้สิทธิ์วันลา
@@ -99,7 +99,7 @@ namespace braberio.Controllers
         [ApiExplorerSettings(GroupName = "reports")]
         public IActionResult GetHr9Report([FromRoute] string type, [FromBody] List<hr_summary_leave> _hr)
         {
-            return null;
+            return View(ReadView("braberio.wwwroot.report.hr_summary_leave.cshtml", _hr, type));
         }
 
         // รายงาน HR 11 แสดงข้อมูลสถิติการลา
@@ -108,7 +108,7 @@ namespace braberio.Controllers
         [ApiExplorerSettings(GroupName = "reports")]
         public IActionResult GetHr10Report([FromRoute] string type, [FromBody] List<hr_summary_leave> _hr)
         {
-            return null;
+            return View(ReadView("braberio.wwwroot.report.hr_leave_statistics.cshtml", _hr, type));
         }
 
         // รายงาน HR 12 แสดงข้อมูลบุคลากร ที่ลาแตกต่างไปจากข้อมูลกองทะเบียนประวัติ
@@ -117,7 +117,7 @@ namespace braberio.Controllers
         [ApiExplorerSettings(GroupName = "reports")]
         public IActionResult GetHr11Report([FromRoute] string type, [FromBody] hr_summary_leave_agency _hr)
         {
-            return null;
+            return View(ReadView("braberio.wwwroot.report.hr_summary_leave_agency.cshtml", _hr, type));
         }
 
         // รายงาน HR 13 แสดงการลาไปศึกษาต่อ
@@ -126,7 +126,7 @@ namespace braberio.Controllers
         [ApiExplorerSettings(GroupName = "reports")]
         public IActionResult GetHr12Report([FromRoute] string type, [FromBody] List<hr_summary_study_leave> _hr)
         {
-            return null;
+            return View(ReadView("braberio.wwwroot.report.hr_summary_study_leave.cshtml", _hr, type));
         }
     }
 }

@@ -8,14 +8,14 @@ using braberio.Models.Hrregister;
 namespace braberio.Controllers
 {
     [SwaggerTag("สำหรับรายงาน ร.4")]
-    public class InvestmentEquipmentReport : Controller
+    public class InvestmentEquipmentReport : ViewReport
     {
         [HttpPost]
         [Route("reports/investment_equipment_report/{type}")]
         [ApiExplorerSettings(GroupName = "reports")]
         public IActionResult GetInvestmentReport([FromRoute] string type, [FromBody] durable_articles_three durable_articles_threes)
         {
-            return null;
+            return View(ReadView("braberio.wwwroot.report.investment_equipment_report.cshtml", durable_articles_threes, type));
         }
 
     }

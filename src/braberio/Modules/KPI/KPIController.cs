@@ -7,14 +7,14 @@ using braberio.Models;
 namespace braberio.Controllers
 {
     [SwaggerTag("สำหรับรายงานตัวชี้วัดและเป้าหมาย")]
-    public class KPI : Controller
+    public class KPI : ViewReport
     {
         [HttpPost]
         [Route("reports/kpi/{type}")]
         [ApiExplorerSettings(GroupName = "reports")]
         public IActionResult GetKpiReport([FromRoute] string type, [FromBody] kpi _kpi)
         {
-            return null;
+            return View(ReadView("braberio.wwwroot.report.kpi.cshtml", _kpi, type));
         }
         
         [HttpPost]
@@ -22,7 +22,7 @@ namespace braberio.Controllers
         [ApiExplorerSettings(GroupName = "reports")]
         public IActionResult GetKpiBudgetReport([FromRoute] string type, [FromBody] kpi_performance_expenditure_budget kpiPerformance)
         {
-            return null;
+            return View(ReadView("braberio.wwwroot.report.kpi_performance_expenditure_budget.cshtml", kpiPerformance, type));
         }
     }
 }

@@ -7,14 +7,14 @@ using braberio.Models;
 namespace braberio.Controllers
 {
     [SwaggerTag("สำหรับรายงานตัวชี้วัดแผนกลยุทธ์ทางการเงิน")]
-    public class kpi_financial_strategy : Controller
+    public class kpi_financial_strategy : ViewReport
     {
         [HttpPost]
         [Route("reports/kpi_financial_strategy/{type}")]
         [ApiExplorerSettings(GroupName = "reports")]
         public IActionResult GetDetailKpiReport([FromRoute] string type, [FromBody] kpi_financial _kpi)
         {
-            return null;
+            return View(ReadView("braberio.wwwroot.report.kpi_financial_strategy.cshtml", _kpi, type));
         }
     }
 }

@@ -7,14 +7,14 @@ using braberio.Models;
 namespace braberio.Controllers
 {
     [SwaggerTag("สำหรับรายงานผลการปฏิบัติงานตัวชี้วัดแผนกลยุทธ์สถาบันตัวอย่าง")]
-    public class kpi_performance_result : Controller
+    public class kpi_performance_result : ViewReport
     {
         [HttpPost]
         [Route("reports/kpi_performance_result/{type}")]
         [ApiExplorerSettings(GroupName = "reports")]
         public IActionResult GetDetailKpiReport([FromRoute] string type, [FromBody] kpi_performance_results _kpi)
         {
-            return null;
+            return View(ReadView("braberio.wwwroot.report.kpi_performance_result.cshtml", _kpi, type));
         }
     }
 }

@@ -7,14 +7,14 @@ using braberio.Models;
 namespace braberio.Controllers
 {
     [SwaggerTag("สำหรับรายงานผลการปฏิบัติงานตัวชี้วัดแผนกลยุทธ์ทางการเงิน")]
-    public class kpiperformancefinance : Controller
+    public class kpiperformancefinance : ViewReport
     {
         [HttpPost]
         [Route("reports/kpi_performance_finance/{type}")]
         [ApiExplorerSettings(GroupName = "reports")]
         public IActionResult GetDetailKpiReport([FromRoute] string type, [FromBody] kpi_performance_finance _kpi)
         {
-            return null;
+            return View(ReadView("braberio.wwwroot.report.kpi_performance_finance.cshtml", _kpi, type));
         }
     }
 }

@@ -7,7 +7,7 @@ using braberio.Models;
 namespace braberio.Controllers
 {
     [SwaggerTag("สำหรับรายงานรายละเอียดแยกตัวคูณ")]
-    public class MultiplierDetails : Controller
+    public class MultiplierDetails : ViewReport
     {
         // ดึงค่าตัวคูณ รายจ่ายบุคลากร
         [HttpPost]
@@ -15,7 +15,7 @@ namespace braberio.Controllers
         [ApiExplorerSettings(GroupName = "reports")]
         public IActionResult GetExpendReport([FromRoute] string type, [FromBody] expenditure_budget_proposal budget_summary_reports)
         {
-            return null;
+            return View(ReadView("braberio.wwwroot.report.expenditure_budget_proposal.cshtml", budget_summary_reports, type));
         }
 
         [HttpPost]
@@ -23,7 +23,7 @@ namespace braberio.Controllers
         [ApiExplorerSettings(GroupName = "reports")]
         public IActionResult GetExpendReport([FromRoute] string type, [FromBody] summary_excess_tuitionfee budget_summary_reports)
         {
-            return null;
+            return View(ReadView("braberio.wwwroot.report.summary_excess_tuitionfee_science.cshtml", budget_summary_reports, type));
         }
 
         [HttpPost]
@@ -31,7 +31,7 @@ namespace braberio.Controllers
         [ApiExplorerSettings(GroupName = "reports")]
         public IActionResult GetExpend2Report([FromRoute] string type, [FromBody] summary_excess_tuitionfee budget_summary_reports)
         {
-            return null;
+            return View(ReadView("braberio.wwwroot.report.summary_excess_tuitionfee_social.cshtml", budget_summary_reports, type));
         }
 
         [HttpPost]
@@ -39,7 +39,7 @@ namespace braberio.Controllers
         [ApiExplorerSettings(GroupName = "reports")]
         public IActionResult GetExpend3Report([FromRoute] string type, [FromBody] service_fee budget_summary_reports)
         {
-            return null;
+            return View(ReadView("braberio.wwwroot.report.service_fee.cshtml", budget_summary_reports, type));
         }
 
         //ดึงค่าตัวคูณ ค่าเบี้ยประกันยานพาหนะ
@@ -48,7 +48,7 @@ namespace braberio.Controllers
         [ApiExplorerSettings(GroupName = "reports")]
         public IActionResult GetExpend4Report([FromRoute] string type, [FromBody] car_insurance budget_summary_reports)
         {
-            return null;
+            return View(ReadView("braberio.wwwroot.report.car_insurance.cshtml", budget_summary_reports, type));
         }
 
     }

@@ -9,7 +9,7 @@ using braberio.Models.Personnel;
 namespace braberio.Controllers
 {
     [SwaggerTag("สำหรับรายงาน HR")]
-    public class PersonnelController : Controller
+    public class PersonnelController : ViewReport
     {
         // รายงาน ข้อมูลจำนวนบุคลากร
         [SwaggerOperation(Summary = "ข้อมูลจำนวนบุคลากร")]
@@ -19,7 +19,7 @@ namespace braberio.Controllers
         public IActionResult GetHrReport([FromRoute] string type, [FromBody] personnel_summary personnel_summarys)
         {
 
-            return null;
+            return View(ReadView("braberio.wwwroot.report.personnel_summary.cshtml", personnel_summarys, type));
         }
 
         // รายงานจำนวนบุคลากร สายวิชาการ สายสนับสนุน
@@ -30,7 +30,7 @@ namespace braberio.Controllers
         public IActionResult GetManReport([FromRoute] string type, [FromBody] List<man_power> man_powers)
         {
 
-            return null;
+            return View(ReadView("braberio.wwwroot.report.man_power.cshtml", man_powers, type));
         }
 
         // รายงาน จำนวนบุคลากร สายสนับสนุน
@@ -40,7 +40,7 @@ namespace braberio.Controllers
         [ApiExplorerSettings(GroupName = "reports")]
         public IActionResult GetDataLineReport([FromRoute] string type, [FromBody] data_line_support data_line_supports)
         {
-            return null;
+            return View(ReadView("braberio.wwwroot.report.data_line_support.cshtml", data_line_supports, type));
         }
 
         // รายงาน จำนวนบุคลากร สายวิชาการ
@@ -51,7 +51,7 @@ namespace braberio.Controllers
         public IActionResult GetDataLineAcaReport([FromRoute] string type, [FromBody] data_line_academic data_line_academicss)
         {
 
-            return null;
+            return View(ReadView("braberio.wwwroot.report.data_line_academic.cshtml", data_line_academicss, type));
         }
 
         // รายงาน สายวิชาการ จำแนกตามวุฒิสูงสุด
@@ -62,7 +62,7 @@ namespace braberio.Controllers
         public IActionResult GetQualificationsTeacherReport([FromRoute] string type, [FromBody] qualifications_teacher qualifications_teachers)
         {
 
-            return null;
+            return View(ReadView("braberio.wwwroot.report.qualifications_teacher.cshtml", qualifications_teachers, type));
         }
 
         // รายงาน สายวิชาการ ตามตำแหน่ง 
@@ -73,7 +73,7 @@ namespace braberio.Controllers
         public IActionResult GetAcademicPositionReport([FromRoute] string type, [FromBody] academic_position _academic_position)
         {
 
-            return null;
+            return View(ReadView("braberio.wwwroot.report.academic_position.cshtml", _academic_position, type));
         }
 
         // รายงาน หนังสือแจ้งผลการเลื่อนค่าตอบแทนพนักงานราชการ
@@ -84,7 +84,7 @@ namespace braberio.Controllers
         public IActionResult GetPostponementCompensationReport([FromRoute] string type,[FromBody] postponement_compensation postponement_compensations)
         {
 
-            return null;
+            return View(ReadView("braberio.wwwroot.report.postponement_compensation.cshtml", postponement_compensations, type));
         }
 
         // ค่าตอบแทนพนักงานราชการ
@@ -95,7 +95,7 @@ namespace braberio.Controllers
         public IActionResult GetPersonSalaryReport([FromRoute] string type, [FromBody] personnel_salary_government_employee_root _personnel)
         {
 
-            return null;
+            return View(ReadView("braberio.wwwroot.report.personnel_salary_government_employee.cshtml", _personnel, type));
         }
 
         //ค่าตอบแทนข้าราชการ
@@ -106,7 +106,7 @@ namespace braberio.Controllers
         public IActionResult GetPersonSalaryGovernmentReport([FromRoute] string type, [FromBody] personnel_salary_government_root _personnel)
         {
 
-            return null;
+            return View(ReadView("braberio.wwwroot.report.personnel_salary_government.cshtml", _personnel, type));
         }
 
 
@@ -118,7 +118,7 @@ namespace braberio.Controllers
         public IActionResult GetPersonSalaryReport([FromRoute] string type, [FromBody] personnel_salary_permanent_root _personnel)
         {
 
-            return null;
+            return View(ReadView("braberio.wwwroot.report.personnel_salary_permanent.cshtml", _personnel, type));
         }
 
         //ค่าตอบแทนลูกจ้างชั่วคราว
@@ -129,7 +129,7 @@ namespace braberio.Controllers
         public IActionResult GetTemporaryReport([FromRoute] string type, [FromBody] personnel_salary_temporary_root _personnel)
         {
 
-            return null;
+            return View(ReadView("braberio.wwwroot.report.personnel_salary_temporary.cshtml", _personnel, type));
         }
 
         // ค่าตอบแทนพนักงานมหาวิทยาลัย
@@ -140,7 +140,7 @@ namespace braberio.Controllers
         public IActionResult GetPersonSalaryUniversityReport([FromRoute] string type, [FromBody] personnel_salary_university_root _personnel)
         {
 
-            return null;
+            return View(ReadView("braberio.wwwroot.report.personnel_salary_university.cshtml", _personnel, type));
         }
 
         // รายงาน ค่าตอบแทนพนักงานราชการ
@@ -151,7 +151,7 @@ namespace braberio.Controllers
         public IActionResult GetSetPersonBudgetReport([FromRoute] string type, [FromBody] set_personnel_budget personnel)
         {
 
-            return null;
+            return View(ReadView("braberio.wwwroot.report.set_personnel_budget.cshtml", personnel, type));
         }
 
         //กรมชลประทาน
@@ -162,7 +162,7 @@ namespace braberio.Controllers
         public IActionResult GetSetPersonExBudgetReport([FromRoute] string type, [FromBody] personnel_expense_budget personnel)
         {
 
-            return null;
+            return View(ReadView("braberio.wwwroot.report.personnel_expense_budget.cshtml", personnel, type));
         }
 
         //งบประมาณแผ่นดิน
@@ -173,7 +173,7 @@ namespace braberio.Controllers
         public IActionResult GetNationalBudgetReport([FromRoute] string type, [FromBody] national_budget personnel)
         {
 
-            return null;
+            return View(ReadView("braberio.wwwroot.report.national_budget.cshtml", personnel, type));
         }
 
         //งบประมาณ MTEF
@@ -184,7 +184,7 @@ namespace braberio.Controllers
         public IActionResult GetMtefReport([FromRoute] string type, [FromBody] mtef_personnel personnel)
         {
 
-            return null;
+            return View(ReadView("braberio.wwwroot.report.mtef_personnel.cshtml", personnel, type));
         }
 
         //งบประมาณ มหาวิทยาลัย
@@ -195,7 +195,7 @@ namespace braberio.Controllers
         public IActionResult GetSetPersonUniBudgetReport([FromRoute] string type, [FromBody] set_personnel_budget_university personnel)
         {
 
-            return null;
+            return View(ReadView("braberio.wwwroot.report.set_personnel_budget_university.cshtml", personnel, type));
         }
 
         //การตั้งงบประมาณ ลูกจ้างประจำ
@@ -206,7 +206,7 @@ namespace braberio.Controllers
         public IActionResult GetSetPersonPermanentReport([FromRoute] string type, [FromBody] set_personnel_budget_permanent personnel)
         {
 
-            return null;
+            return View(ReadView("braberio.wwwroot.report.set_personnel_budget_permanent.cshtml", personnel, type));
         }
 
         // รายละเอียดข้อเสนอวงเงิน , สรุปข้อเสนอวงเงิน
@@ -217,7 +217,7 @@ namespace braberio.Controllers
         public IActionResult GetPersonDetailReport([FromRoute] string type, [FromBody] budget_expenditure_proposal personnel)
         {
 
-            return null;
+            return View(ReadView("braberio.wwwroot.report.budget_expenditure_proposal.cshtml", personnel, type));
         }
 
     }

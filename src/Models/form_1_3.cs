@@ -1,0 +1,8 @@
+namespace braberio.Models
+{
+    public class form_1_3
+    {
+        public string name_proposing_unit { get; set; }
+        public string year { get; set; }
+    }
+}
