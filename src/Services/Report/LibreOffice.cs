@@ -27,13 +27,14 @@ namespace braberio.Services.Report
                 };
                 using (var process = Process.Start(start))
                 {
+                    var output = process.StandardOutput.ReadToEndAsync();
                     string error = process.StandardError.ReadToEnd();
-                    process.StandardOutput.ReadToEnd();
+                    output.Wait();
                     process.WaitForExit();
-                    string output = Path.ChangeExtension(input, ".pdf");
-                    if (!File.Exists(output))
+                    string pdf = Path.ChangeExtension(input, ".pdf");
+                    if (!File.Exists(pdf))
                         throw new InvalidOperationException("soffice did not convert " + fileName + ": " + error);
-                    return File.ReadAllBytes(output);
+                    return File.ReadAllBytes(pdf);
                 }
             }
             finally
