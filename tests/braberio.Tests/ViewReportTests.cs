@@ -1,9 +1,10 @@
+using System.Collections;
 using System.Text.RegularExpressions;
 using Xunit;
 
 namespace braberio.Tests
 {
-    // The rules of the view reports: the pdf branch, nested lists, empty values and the graph bars.
+    // The rules of the view reports: the pdf branch, wide and nested lists, empty values and the graph bars.
     public class ViewReportTests : IClassFixture<ReportApp>
     {
         private readonly ReportApp app;
@@ -34,6 +35,17 @@ namespace braberio.Tests
         }
 
         [Fact]
+        public void A_list_wider_than_the_page_keeps_its_last_column_in_the_pdf()
+        {
+            var items = (IList)Body.Make(ReportApp.ModelOf("reports/hr_leave_statistics"));
+            var response = app.Post("reports/hr_leave_statistics", "pdf", items);
+
+            string text = ReportApp.PdfText(response.Content.ReadAsByteArrayAsync().Result);
+            foreach (object item in items)
+                Assert.Contains((string)item.GetType().GetProperties().Last().GetValue(item), text);
+        }
+
+        [Fact]
         public void A_nested_list_is_rendered_inside_its_items_row()
         {
             string html = Html("reports/budget_expenditure_report_from_revenue", new
@@ -45,7 +57,7 @@ namespace braberio.Tests
                 }
             });
 
-            var row = Regex.Match(html, "<tr><td>หมวดแรก</td>.*?</table></td></tr>");
+            var row = Regex.Match(html, "<tr><td>หมวดแรก</td>.*?(?=<tr><td>หมวดสอง</td>)");
             Assert.True(row.Success, html);
             Assert.Contains("<td>รายการในหมวดแรก</td>", row.Value);
             Assert.DoesNotContain("หมวดสอง", row.Value);
