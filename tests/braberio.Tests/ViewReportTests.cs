@@ -73,6 +73,15 @@ namespace braberio.Tests
         }
 
         [Fact]
+        public void A_body_that_does_not_fit_the_model_is_answered_400_and_not_an_empty_report()
+        {
+            var response = app.Post("reports/house_for_rent", "html", new { budget_year = "2567", data = new[] { new { salary_rate = "25,000" } } });
+
+            Assert.Equal(System.Net.HttpStatusCode.BadRequest, response.StatusCode);
+            Assert.Contains("salary_rate", response.Content.ReadAsStringAsync().Result);
+        }
+
+        [Fact]
         public void Graph_bars_are_scaled_to_the_largest_value()
         {
             string html = Html("graph/passer_join_project_graph", new[]

@@ -9,6 +9,9 @@ using Microsoft.Extensions.Hosting;
 using Microsoft.Extensions.Logging;
 using Microsoft.OpenApi.Models;
 
+// Every controller answers a body that cannot be read into its model with 400 Bad Request.
+[assembly: ApiController]
+
 namespace braberio
 {
     public class Startup
