@@ -4,6 +4,7 @@ using NPOI.SS.UserModel;
 using NPOI.SS.Util;
 using NPOI.XSSF.UserModel;
 using braberio.Models;
+using braberio.Services.Report;
 using braberio.Models.Personnel;
 
 namespace braberio.Controllers
@@ -21,7 +22,7 @@ namespace braberio.Controllers
             string templatePath = @"Template/personnel/personnel_1.xlsx";
 
             string[] filename = { personnelReport1.name_unit };
-            return personnel.Personnel.AddText(personnelReport1, type, templatePath, startRow, starColumn, endRow, "", filename);
+            return ExcelTemplate.AddText(personnelReport1, type, templatePath, startRow, starColumn, endRow, "", filename);
         }
 
         [HttpPost, Route("reports/personnel_2/{type}"), ApiExplorerSettings(GroupName = "reports")]
@@ -34,7 +35,7 @@ namespace braberio.Controllers
             string templatePath = @"Template/personnel/personnel_2.xlsx";
 
             string[] filename = { personnelReport1.name_unit };
-            return personnel.Personnel.AddText(personnelReport1, type, templatePath, startRow, starColumn, endRow, "", filename);
+            return ExcelTemplate.AddText(personnelReport1, type, templatePath, startRow, starColumn, endRow, "", filename);
         }
 
         [HttpPost, Route("reports/personnel_3/{type}"), ApiExplorerSettings(GroupName = "reports")]
@@ -47,7 +48,7 @@ namespace braberio.Controllers
             string templatePath = @"Template/personnel/personnel_3.xlsx";
 
             string[] filename = { personnelReport1.name_unit };
-            return personnel.Personnel.AddText(personnelReport1, type, templatePath, startRow, starColumn, endRow, "", filename);
+            return ExcelTemplate.AddText(personnelReport1, type, templatePath, startRow, starColumn, endRow, "", filename);
         }
 
         [HttpPost, Route("reports/personnel_4/{type}"), ApiExplorerSettings(GroupName = "reports")]
@@ -60,7 +61,7 @@ namespace braberio.Controllers
             string templatePath = @"Template/personnel/personnel_4.xlsx";
 
             string[] filename = { personnelReport1.name_unit };
-            return personnel.Personnel.AddText(personnelReport1, type, templatePath, startRow, starColumn, endRow, "", filename);
+            return ExcelTemplate.AddText(personnelReport1, type, templatePath, startRow, starColumn, endRow, "", filename);
         }
 
         [HttpPost, Route("reports/personnel_5/{type}"), ApiExplorerSettings(GroupName = "reports")]
@@ -73,7 +74,7 @@ namespace braberio.Controllers
             string templatePath = @"Template/personnel/personnel_5.xlsx";
 
             string[] filename = { personnelReport1.name_unit };
-            return personnel.Personnel.AddText(personnelReport1, type, templatePath, startRow, starColumn, endRow, "", filename);
+            return ExcelTemplate.AddText(personnelReport1, type, templatePath, startRow, starColumn, endRow, "", filename);
         }
 
         [HttpPost, Route("reports/personnel_6/{type}"), ApiExplorerSettings(GroupName = "reports")]
@@ -86,7 +87,7 @@ namespace braberio.Controllers
             string templatePath = @"Template/personnel/personnel_6.xlsx";
 
             string[] filename = { personnelReport1.name_unit };
-            return personnel.Personnel.AddText(personnelReport1, type, templatePath, startRow, starColumn, endRow, "", filename);
+            return ExcelTemplate.AddText(personnelReport1, type, templatePath, startRow, starColumn, endRow, "", filename);
         }
 
         [HttpPost, Route("reports/personnel_7/{type}"), ApiExplorerSettings(GroupName = "reports")]
@@ -99,7 +100,7 @@ namespace braberio.Controllers
             string templatePath = @"Template/personnel/personnel_7.xlsx";
 
             string[] filename = { personnelReport1.name_unit };
-            return personnel.Personnel.AddText(personnelReport1, type, templatePath, startRow, starColumn, endRow, "", filename);
+            return ExcelTemplate.AddText(personnelReport1, type, templatePath, startRow, starColumn, endRow, "", filename);
         }
 
         [HttpPost, Route("reports/personnel_8/{type}"), ApiExplorerSettings(GroupName = "reports")]
@@ -112,7 +113,7 @@ namespace braberio.Controllers
             string templatePath = @"Template/personnel/personnel_8.xlsx";
 
             string[] filename = { personnelReport1.name_unit };
-            return personnel.Personnel.AddText(personnelReport1, type, templatePath, startRow, starColumn, endRow, "", filename);
+            return ExcelTemplate.AddText(personnelReport1, type, templatePath, startRow, starColumn, endRow, "", filename);
         }
 
 
@@ -126,7 +127,7 @@ namespace braberio.Controllers
             string templatePath = @"Template/personnel/personnel_9.xlsx";
 
             string[] filename = { personnelReport1.name_unit };
-            return personnel.Personnel.AddText(personnelReport1, type, templatePath, startRow, starColumn, endRow, "", filename);
+            return ExcelTemplate.AddText(personnelReport1, type, templatePath, startRow, starColumn, endRow, "", filename);
         }
 
         [HttpPost, Route("reports/personnel_10/{type}"), ApiExplorerSettings(GroupName = "reports")]
@@ -139,7 +140,7 @@ namespace braberio.Controllers
             string templatePath = @"Template/personnel/personnel_10.xlsx";
 
             string[] filename = { personnelReport1.name_unit };
-            return personnel.Personnel.AddText(personnelReport1, type, templatePath, startRow, starColumn, endRow, "", filename);
+            return ExcelTemplate.AddText(personnelReport1, type, templatePath, startRow, starColumn, endRow, "", filename);
         }
 
         [HttpPost, Route("reports/personnel_11/{type}"), ApiExplorerSettings(GroupName = "reports")]
@@ -152,7 +153,7 @@ namespace braberio.Controllers
             string templatePath = @"Template/personnel/personnel_11.xlsx";
 
             string[] filename = { personnelReport1.name_unit };
-            return personnel.Personnel.AddText(personnelReport1, type, templatePath, startRow, starColumn, endRow, "", filename);
+            return ExcelTemplate.AddText(personnelReport1, type, templatePath, startRow, starColumn, endRow, "", filename);
         }
 
         [HttpPost, Route("reports/personnel_12/{type}"), ApiExplorerSettings(GroupName = "reports")]
@@ -166,7 +167,7 @@ namespace braberio.Controllers
 
             string[] filename = { personnelReport1.name_unit };
 
-            return personnel.Personnel.AddText(personnelReport1, type, templatePath, startRow, starColumn, endRow, "", filename);
+            return ExcelTemplate.AddText(personnelReport1, type, templatePath, startRow, starColumn, endRow, "", filename);
         }
     }
 

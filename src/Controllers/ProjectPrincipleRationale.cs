@@ -4,6 +4,7 @@ using NPOI.SS.UserModel;
 using NPOI.SS.Util;
 using NPOI.XSSF.UserModel;
 using braberio.Models;
+using braberio.Services.Report;
 
 namespace braberio.Controllers
 {
@@ -19,7 +20,7 @@ namespace braberio.Controllers
 
             string templatePath = @"Template/project_principle_rationale1/project_principle_patern_1.xlsx";
 
-            return ProjectPaternOne.ProjectOne.AddText(project, type, templatePath, startRow, starColumn, endRow);
+            return ExcelTemplate.AddText(project, type, templatePath, startRow, starColumn, endRow);
         }
 
         [HttpPost, Route("reports/project_principle_rationale_no_activity/{type}"), ApiExplorerSettings(GroupName = "reports")]
@@ -31,7 +32,7 @@ namespace braberio.Controllers
 
             string templatePath = @"Template/project_principle_rationale1/project_principle_patern_2.xlsx";
 
-            return ProjectPaternOne.ProjectOne.AddText(project, type, templatePath, startRow, starColumn, endRow);
+            return ExcelTemplate.AddText(project, type, templatePath, startRow, starColumn, endRow);
         }
     }
 }

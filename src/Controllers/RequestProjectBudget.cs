@@ -4,6 +4,7 @@ using NPOI.SS.UserModel;
 using NPOI.SS.Util;
 using NPOI.XSSF.UserModel;
 using braberio.Models;
+using braberio.Services.Report;
 
 namespace braberio.Controllers
 {
@@ -19,7 +20,7 @@ namespace braberio.Controllers
 
             string templatePath = @"Template/request_project_budget/request_project_budget.xlsx";
 
-            return project_request.ProjectBudgetForm.AddText(project, type, templatePath, startRow, starColumn, endRow);
+            return ExcelTemplate.AddText(project, type, templatePath, startRow, starColumn, endRow);
         }
     }
 }

@@ -4,6 +4,7 @@ using NPOI.SS.UserModel;
 using NPOI.SS.Util;
 using NPOI.XSSF.UserModel;
 using braberio.Models;
+using braberio.Services.Report;
 using braberio.Models.RoThree;
 
 namespace braberio.Controllers
@@ -21,7 +22,7 @@ namespace braberio.Controllers
 
             string templatePath = @"Template/ro_four_ro_five/ro_five/ro_five.xlsx";
 
-            return RoFive.ro_five.AddText(building_fours, type, templatePath, startRow, starColumn, endRow);
+            return ExcelTemplate.AddText(building_fours, type, templatePath, startRow, starColumn, endRow);
 
         }
 
@@ -35,7 +36,7 @@ namespace braberio.Controllers
 
             string templatePath = @"Template/ro_seven_eight/ro_seven_eight.xlsx";
 
-            return ro_eight.ResearchExternal.AddText(external, type, templatePath, startRow, starColumn, endRow);
+            return ExcelTemplate.AddText(external, type, templatePath, startRow, starColumn, endRow);
 
         }
 
@@ -48,7 +49,7 @@ namespace braberio.Controllers
 
             string templatePath = @"Template/ro_nine_ten/ro_nine_ten.xlsx";
 
-            return ro_nine_.ResearchExternal.AddText(external, type, templatePath, startRow, starColumn, endRow);
+            return ExcelTemplate.AddText(external, type, templatePath, startRow, starColumn, endRow);
 
         }
 
@@ -61,7 +62,7 @@ namespace braberio.Controllers
 
             string templatePath = @"Template/ro_nine_ten/ro_nine_ten.xlsx";
 
-            return ro_nine_.ResearchExternal.AddText(ten, type, templatePath, startRow, starColumn, endRow);
+            return ExcelTemplate.AddText(ten, type, templatePath, startRow, starColumn, endRow);
 
         }
 
@@ -74,7 +75,7 @@ namespace braberio.Controllers
 
             string templatePath = @"Template/ro_eleven/ro_eleven.xlsx";
 
-            return ro_11.ResearchExternal.AddText(eleven, type, templatePath, startRow, starColumn, endRow);
+            return ExcelTemplate.AddText(eleven, type, templatePath, startRow, starColumn, endRow);
 
         }
         [HttpPost, Route("reports/revenue_estimate_register_credits/{type}"), ApiExplorerSettings(GroupName = "reports"), Swashbuckle.AspNetCore.Annotations.SwaggerOperation("ร12. ประมาณการรายรับภาคปกติของคณะศิลปศาสตร์จาก ค่าหน่วยกิตที่ลงทะเบียน", null)]
@@ -86,7 +87,7 @@ namespace braberio.Controllers
 
             string templatePath = @"Template/RoThree/revenue_estimate_register_credits.xlsx";
 
-            return RoThree.RoThreeAtrrsArts.AddText(revenueEstimate, type, templatePath, startRow, starColumn, endRow);
+            return ExcelTemplate.AddText(revenueEstimate, type, templatePath, startRow, starColumn, endRow);
 
         }
         [HttpPost, Route("reports/revenue_estimate_education_fee/{type}"), ApiExplorerSettings(GroupName = "reports"), Swashbuckle.AspNetCore.Annotations.SwaggerOperation("ร13. ประมาณการรายรับภาคปกติของคณะศิลปศาสตร์จาก ค่าบำรุงการศึกษา", null)]
@@ -98,7 +99,7 @@ namespace braberio.Controllers
 
             string templatePath = @"Template/RoThree/revenue_estimate_education_fee.xlsx";
 
-            return RoThree.RoThreeAtrrsArts.AddText(estimate, type, templatePath, startRow, starColumn, endRow);
+            return ExcelTemplate.AddText(estimate, type, templatePath, startRow, starColumn, endRow);
 
         }
         [HttpPost, Route("reports/revenue_estimate_income_summary/{type}"), ApiExplorerSettings(GroupName = "reports"), Swashbuckle.AspNetCore.Annotations.SwaggerOperation("ร14. แบบฟอร์มสรุปรายรับคณะศิลปศาสตร์จากการจัดการศึกษาให้กับคณะอื่น", null)]
@@ -110,7 +111,7 @@ namespace braberio.Controllers
 
             string templatePath = @"Template/RoThree/revenue_estimate_income_summary.xlsx";
 
-            return RoThree.RoThreeAtrrsArts.AddText(estimate, type, templatePath, startRow, starColumn, endRow);
+            return ExcelTemplate.AddText(estimate, type, templatePath, startRow, starColumn, endRow);
 
         }
         [HttpPost, Route("reports/form_1_2/{type}"), ApiExplorerSettings(GroupName = "reports"), Swashbuckle.AspNetCore.Annotations.SwaggerOperation("ร1. แบบฟอร์มเสนอขอปรับเปลี่ยนชื่อตำแหน่ง", null)]
@@ -122,7 +123,7 @@ namespace braberio.Controllers
 
             string templatePath = @"Template/RoThree/form_1_2.xlsx";
             string[] filename = { form1.name_proposing_unit + "_" + form1.year }; ;
-            return RoThree.RoThreeAtrrsArts.AddText(form1, type, templatePath, startRow, starColumn, endRow, "", filename);
+            return ExcelTemplate.AddText(form1, type, templatePath, startRow, starColumn, endRow, "", filename);
 
         }
         [HttpPost, Route("reports/form_1_3/{type}"), ApiExplorerSettings(GroupName = "reports"), Swashbuckle.AspNetCore.Annotations.SwaggerOperation("ร1. แบบฟอร์มเสนอขออัตราใหม่", null)]
@@ -134,7 +135,7 @@ namespace braberio.Controllers
 
             string templatePath = @"Template/RoThree/form_1_3.xlsx";
             string[] filename = { form3.name_proposing_unit + "_" + form3.year }; ;
-            return RoThree.RoThreeAtrrsArts.AddText(form3, type, templatePath, startRow, starColumn, endRow, "", filename);
+            return ExcelTemplate.AddText(form3, type, templatePath, startRow, starColumn, endRow, "", filename);
 
         }
         [HttpPost, Route("reports/budget_income_qualification/{type}"), ApiExplorerSettings(GroupName = "reports"), Swashbuckle.AspNetCore.Annotations.SwaggerOperation("ร1. แบบฟอร์มเสนอขอปรับคุณวุฒิ", null)]
@@ -146,7 +147,7 @@ namespace braberio.Controllers
 
             string templatePath = @"Template/RoThree/form_1_1.xlsx";
             string[] filename = { form1.name_proposing_unit + "_" + form1.year }; ;
-            return RoThree.RoThreeAtrrsArts.AddText(form1, type, templatePath, startRow, starColumn, endRow, "", filename);
+            return ExcelTemplate.AddText(form1, type, templatePath, startRow, starColumn, endRow, "", filename);
 
         }
 
@@ -159,7 +160,7 @@ namespace braberio.Controllers
 
             string templatePath = @"Template/RoThree/summary_income_cooperative.xlsx";
 
-            return RoThree.RoThreeAtrrsArts.AddText(cooperative, type, templatePath, startRow, starColumn, endRow);
+            return ExcelTemplate.AddText(cooperative, type, templatePath, startRow, starColumn, endRow);
 
         }
 

@@ -9,7 +9,6 @@ namespace braberio.Controllers
     [SwaggerTag("สำหรับรายงาน ร.3 คำชี้แจงงบดำเนินงาน")]
     public class RoThree : Controller
     {
-        public class RoThreeAtrrsArts : braberio.Services.Report.ExcelTemplate { }
     }
 
 }

@@ -4,6 +4,7 @@ using NPOI.SS.UserModel;
 using NPOI.SS.Util;
 using NPOI.XSSF.UserModel;
 using braberio.Models;
+using braberio.Services.Report;
 
 namespace braberio.Controllers
 {
@@ -19,7 +20,7 @@ namespace braberio.Controllers
 
             string templatePath = @"Template/project_performance_report_form/project_performance_report_form.xlsx";
             string[] filename = { reportForm.project_name };
-            return ProjectForm.ProjectStatus.AddText(reportForm, type, templatePath, startRow, starColumn, endRow, "", filename);
+            return ExcelTemplate.AddText(reportForm, type, templatePath, startRow, starColumn, endRow, "", filename);
         }
     }
 }

@@ -4,6 +4,7 @@ using NPOI.SS.UserModel;
 using NPOI.SS.Util;
 using NPOI.XSSF.UserModel;
 using braberio.Models;
+using braberio.Services.Report;
 
 namespace braberio.Controllers
 {
@@ -19,7 +20,7 @@ namespace braberio.Controllers
 
             string templatePath = @"Template/project_request_thailand4/project_request_thailand4.xlsx";
 
-            return ProjectRequestThai4.ProjectThai.AddText(project, type, templatePath, startRow, starColumn, endRow);
+            return ExcelTemplate.AddText(project, type, templatePath, startRow, starColumn, endRow);
         }
     }
 }

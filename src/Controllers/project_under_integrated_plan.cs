@@ -4,6 +4,7 @@ using NPOI.SS.UserModel;
 using NPOI.SS.Util;
 using NPOI.XSSF.UserModel;
 using braberio.Models;
+using braberio.Services.Report;
 
 namespace braberio.Controllers
 {
@@ -19,7 +20,7 @@ namespace braberio.Controllers
 
             string templatePath = @"Template/project_under_integrated_plan/project_under_integrated_plan.xlsx";
 
-            return project_integrated.ProjectIntegradet.AddText(project, type, templatePath, startRow, starColumn, endRow);
+            return ExcelTemplate.AddText(project, type, templatePath, startRow, starColumn, endRow);
         }
     }
 }

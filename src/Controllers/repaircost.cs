@@ -4,6 +4,7 @@ using NPOI.SS.UserModel;
 using NPOI.SS.Util;
 using NPOI.XSSF.UserModel;
 using braberio.Models;
+using braberio.Services.Report;
 
 namespace braberio.Controllers
 {
@@ -20,7 +21,7 @@ namespace braberio.Controllers
             string templatePath = @"Template/repair_cost/repair_cost_1.xlsx";
 
             string[] filename = { _repair_cost.num_unit + "-" + _repair_cost.budget_year };
-            return repair.RepairCost.AddText(_repair_cost, type, templatePath, startRow, starColumn, endRow, "", filename);
+            return ExcelTemplate.AddText(_repair_cost, type, templatePath, startRow, starColumn, endRow, "", filename);
         }
         [HttpPost, Route("reports/fuel_cost/{type}"), ApiExplorerSettings(GroupName = "reports")]
         public IActionResult GetFuelReport([FromRoute] string type, [FromBody] repair_cost _repair_cost)
@@ -33,7 +34,7 @@ namespace braberio.Controllers
 
             string[] filename = { _repair_cost.name_place + "_" + _repair_cost.budget_year };
 
-            return repair.RepairCost.AddText(_repair_cost, type, templatePath, startRow, starColumn, endRow, "", filename);
+            return ExcelTemplate.AddText(_repair_cost, type, templatePath, startRow, starColumn, endRow, "", filename);
         }
     }
 }

@@ -12,7 +12,7 @@ namespace braberio.Services.Report
 {
     // Fills an Excel template with a model: {property} cells get the model's values,
     // the model's lists are written as a table from startRow, starColumn.
-    public abstract class ExcelTemplate
+    public static class ExcelTemplate
     {
         public static IActionResult AddText(object model, string type, string templatePath, int startRow, int starColumn, int endRow, string sheetName = "", string[] filename = null)
         {
