@@ -15,24 +15,24 @@ namespace braberio.Controllers
         public IActionResult GetProjectReport([FromRoute] string type, [FromBody] project_principle_rationale project)
         {
             int startRow = 12;
-            int starColumn = 3;
+            int startColumn = 3;
             int endRow = 28;
 
             string templatePath = @"Template/project_principle_rationale1/project_principle_patern_1.xlsx";
 
-            return ExcelTemplate.AddText(project, type, templatePath, startRow, starColumn, endRow);
+            return ExcelTemplate.AddText(project, type, templatePath, startRow, startColumn, endRow);
         }
 
         [HttpPost, Route("reports/project_principle_rationale_no_activity/{type}"), ApiExplorerSettings(GroupName = "reports")]
         public IActionResult GetProject2Report([FromRoute] string type, [FromBody] project_principle_rationale project)
         {
             int startRow = 12;
-            int starColumn = 3;
+            int startColumn = 3;
             int endRow = 28;
 
             string templatePath = @"Template/project_principle_rationale1/project_principle_patern_2.xlsx";
 
-            return ExcelTemplate.AddText(project, type, templatePath, startRow, starColumn, endRow);
+            return ExcelTemplate.AddText(project, type, templatePath, startRow, startColumn, endRow);
         }
     }
 }

@@ -15,12 +15,12 @@ namespace braberio.Controllers
         public IActionResult GetRequestProjectBudgetReport([FromRoute] string type, [FromBody] request_project_budget project)
         {
             int startRow = 21;
-            int starColumn = 3;
+            int startColumn = 3;
             int endRow = 70;
 
             string templatePath = @"Template/request_project_budget/request_project_budget.xlsx";
 
-            return ExcelTemplate.AddText(project, type, templatePath, startRow, starColumn, endRow);
+            return ExcelTemplate.AddText(project, type, templatePath, startRow, startColumn, endRow);
         }
     }
 }

@@ -15,12 +15,12 @@ namespace braberio.Controllers
         public IActionResult GetConservationProjectReport([FromRoute] string type, [FromBody] project_principle_rationale project)
         {
             int startRow = 15;
-            int starColumn = 3;
+            int startColumn = 3;
             int endRow = 31;
 
             string templatePath = @"Template/plant_genetic_conservation_project/plant_genetic_conservation_project.xlsx";
 
-            return ExcelTemplate.AddText(project, type, templatePath, startRow, starColumn, endRow);
+            return ExcelTemplate.AddText(project, type, templatePath, startRow, startColumn, endRow);
         }
     }
 }

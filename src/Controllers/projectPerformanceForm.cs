@@ -15,12 +15,12 @@ namespace braberio.Controllers
         public IActionResult GetProjectPerformanceReport([FromRoute] string type, [FromBody] project_performance_report_form reportForm)
         {
             int startRow = 24;
-            int starColumn = 2;
+            int startColumn = 2;
             int endRow = 40;
 
             string templatePath = @"Template/project_performance_report_form/project_performance_report_form.xlsx";
             string[] filename = { reportForm.project_name };
-            return ExcelTemplate.AddText(reportForm, type, templatePath, startRow, starColumn, endRow, "", filename);
+            return ExcelTemplate.AddText(reportForm, type, templatePath, startRow, startColumn, endRow, "", filename);
         }
     }
 }

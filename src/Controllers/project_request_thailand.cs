@@ -15,12 +15,12 @@ namespace braberio.Controllers
         public IActionResult GetRequestProjectReport([FromRoute] string type, [FromBody] project_principle_rationale project)
         {
             int startRow = 18;
-            int starColumn = 3;
+            int startColumn = 3;
             int endRow = 40;
 
             string templatePath = @"Template/project_request_thailand4/project_request_thailand4.xlsx";
 
-            return ExcelTemplate.AddText(project, type, templatePath, startRow, starColumn, endRow);
+            return ExcelTemplate.AddText(project, type, templatePath, startRow, startColumn, endRow);
         }
     }
 }

@@ -15,12 +15,12 @@ namespace braberio.Controllers
         public IActionResult GetIntegratedProjectReport([FromRoute] string type, [FromBody] project_under_integrated project)
         {
             int startRow = 15;
-            int starColumn = 3;
+            int startColumn = 3;
             int endRow = 40;
 
             string templatePath = @"Template/project_under_integrated_plan/project_under_integrated_plan.xlsx";
 
-            return ExcelTemplate.AddText(project, type, templatePath, startRow, starColumn, endRow);
+            return ExcelTemplate.AddText(project, type, templatePath, startRow, startColumn, endRow);
         }
     }
 }

@@ -15,26 +15,26 @@ namespace braberio.Controllers
         public IActionResult GetRepairReport([FromRoute] string type, [FromBody] repair_cost _repair_cost)
         {
             int startRow = 20;
-            int starColumn = 3;
+            int startColumn = 3;
             int endRow = 27;
 
             string templatePath = @"Template/repair_cost/repair_cost_1.xlsx";
 
             string[] filename = { _repair_cost.num_unit + "-" + _repair_cost.budget_year };
-            return ExcelTemplate.AddText(_repair_cost, type, templatePath, startRow, starColumn, endRow, "", filename);
+            return ExcelTemplate.AddText(_repair_cost, type, templatePath, startRow, startColumn, endRow, "", filename);
         }
         [HttpPost, Route("reports/fuel_cost/{type}"), ApiExplorerSettings(GroupName = "reports")]
         public IActionResult GetFuelReport([FromRoute] string type, [FromBody] repair_cost _repair_cost)
         {
             int startRow = 20;
-            int starColumn = 3;
+            int startColumn = 3;
             int endRow = 27;
 
             string templatePath = @"Template/fuel_cost/fuel_cost.xlsx";
 
             string[] filename = { _repair_cost.name_place + "_" + _repair_cost.budget_year };
 
-            return ExcelTemplate.AddText(_repair_cost, type, templatePath, startRow, starColumn, endRow, "", filename);
+            return ExcelTemplate.AddText(_repair_cost, type, templatePath, startRow, startColumn, endRow, "", filename);
         }
     }
 }

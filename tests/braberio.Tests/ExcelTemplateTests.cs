@@ -34,9 +34,9 @@ namespace braberio.Tests
             workbook.Write(file);
         }
 
-        private ISheet Fill(object model, int startRow, int starColumn, int endRow)
+        private ISheet Fill(object model, int startRow, int startColumn, int endRow)
         {
-            var result = ExcelTemplate.AddText(model, "xlsx", template, startRow, starColumn, endRow);
+            var result = ExcelTemplate.AddText(model, "xlsx", template, startRow, startColumn, endRow);
             var workbook = new XSSFWorkbook(new MemoryStream(((FileContentResult)result).FileContents));
             return workbook.GetSheetAt(0);
         }

@@ -12,7 +12,7 @@ namespace braberio.Controllers
     {
         [HttpPost("reports/building_four/{type}")]
         [ApiExplorerSettings(GroupName = "reports")]
-        public IActionResult GetHrReport([FromRoute] string type, [FromBody] building_four building_fours)
+        public IActionResult GetBuildingFourReport([FromRoute] string type, [FromBody] building_four building_fours)
         {
             return HttpClient.Instance.PostMethod(type, "building-four/building-four", building_fours);
         }

@@ -11,7 +11,7 @@ namespace braberio.Controllers
     {
         [HttpPost("reports/durable_articles_three/{type}")]
         [ApiExplorerSettings(GroupName = "reports")]
-        public IActionResult GetHrReport([FromRoute] string type, [FromBody] durable_articles_three durable_articles_threes)
+        public IActionResult GetDurableArticlesThreeReport([FromRoute] string type, [FromBody] durable_articles_three durable_articles_threes)
         {
             return HttpClient.Instance.PostMethod(type, "durable-articles-three/durable-articles-three", durable_articles_threes);
         }

@@ -53,7 +53,7 @@ namespace braberio.Controllers
         [SwaggerOperation(Summary = "ค่าอาหารทำการนอกเวลา 1 วันทำการปกติ 2 วันหยุดราชการ")]
         [HttpPost("reports/meal_costs_outside/{type}")]
         [ApiExplorerSettings(GroupName = "reports")]
-        public IActionResult GetDesignServicesReport([FromRoute] string type, [FromBody] meal_costs_outside mealCostsOutsides)
+        public IActionResult GetMealCostsOutsideReport([FromRoute] string type, [FromBody] meal_costs_outside mealCostsOutsides)
         {
             return View(ReadView("braberio.wwwroot.report.meal_costs_outside.cshtml", mealCostsOutsides, type));
         }

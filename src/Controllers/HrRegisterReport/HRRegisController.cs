@@ -97,7 +97,7 @@ namespace braberio.Controllers
         [HttpPost]
         [Route("reports/hr_summary_leave/{type}")]
         [ApiExplorerSettings(GroupName = "reports")]
-        public IActionResult GetHr9Report([FromRoute] string type, [FromBody] List<hr_summary_leave> _hr)
+        public IActionResult GetHr10Report([FromRoute] string type, [FromBody] List<hr_summary_leave> _hr)
         {
             return View(ReadView("braberio.wwwroot.report.hr_summary_leave.cshtml", _hr, type));
         }
@@ -106,7 +106,7 @@ namespace braberio.Controllers
         [HttpPost]
         [Route("reports/hr_leave_statistics/{type}")]
         [ApiExplorerSettings(GroupName = "reports")]
-        public IActionResult GetHr10Report([FromRoute] string type, [FromBody] List<hr_summary_leave> _hr)
+        public IActionResult GetHr11Report([FromRoute] string type, [FromBody] List<hr_summary_leave> _hr)
         {
             return View(ReadView("braberio.wwwroot.report.hr_leave_statistics.cshtml", _hr, type));
         }
@@ -115,7 +115,7 @@ namespace braberio.Controllers
         [HttpPost]
         [Route("reports/hr_summary_leave_agency/{type}")]
         [ApiExplorerSettings(GroupName = "reports")]
-        public IActionResult GetHr11Report([FromRoute] string type, [FromBody] hr_summary_leave_agency _hr)
+        public IActionResult GetHr12Report([FromRoute] string type, [FromBody] hr_summary_leave_agency _hr)
         {
             return View(ReadView("braberio.wwwroot.report.hr_summary_leave_agency.cshtml", _hr, type));
         }
@@ -124,7 +124,7 @@ namespace braberio.Controllers
         [HttpPost]
         [Route("reports/hr_summary_study_leave/{type}")]
         [ApiExplorerSettings(GroupName = "reports")]
-        public IActionResult GetHr12Report([FromRoute] string type, [FromBody] List<hr_summary_study_leave> _hr)
+        public IActionResult GetHr13Report([FromRoute] string type, [FromBody] List<hr_summary_study_leave> _hr)
         {
             return View(ReadView("braberio.wwwroot.report.hr_summary_study_leave.cshtml", _hr, type));
         }

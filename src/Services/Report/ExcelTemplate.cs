@@ -11,10 +11,10 @@ using NPOI.XSSF.UserModel;
 namespace braberio.Services.Report
 {
     // Fills an Excel template with a model: {property} cells get the model's values,
-    // the model's lists are written as a table from startRow, starColumn.
+    // the model's lists are written as a table from startRow, startColumn.
     public static class ExcelTemplate
     {
-        public static IActionResult AddText(object model, string type, string templatePath, int startRow, int starColumn, int endRow, string sheetName = "", string[] filename = null)
+        public static IActionResult AddText(object model, string type, string templatePath, int startRow, int startColumn, int endRow, string sheetName = "", string[] filename = null)
         {
             using (var stream = File.OpenRead(Path.Combine(AppContext.BaseDirectory, templatePath)))
             using (var workbook = new XSSFWorkbook(stream))
@@ -24,7 +24,7 @@ namespace braberio.Services.Report
 
                 var rows = new List<List<(int column, object value)>>();
                 foreach (var list in Properties(model).Where(IsList))
-                    AddListRows(rows, list.Name, list.GetValue(model) as IEnumerable, starColumn - 1);
+                    AddListRows(rows, list.Name, list.GetValue(model) as IEnumerable, startColumn - 1);
 
                 int areaRows = endRow - startRow + 1;
                 if (rows.Count > areaRows && sheet.LastRowNum >= endRow)
