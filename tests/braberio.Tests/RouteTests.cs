@@ -4,11 +4,11 @@ using Xunit;
 namespace braberio.Tests
 {
     // Each route takes its model as the body and answers the report of that body.
-    public class JobsTests : IClassFixture<ReportApp>
+    public class RouteTests : IClassFixture<ReportApp>
     {
         private readonly ReportApp app;
 
-        public JobsTests(ReportApp app)
+        public RouteTests(ReportApp app)
         {
             this.app = app;
         }
